@@ -3,10 +3,7 @@ using System.IO;
 using Atlas;
 using BepInEx;
 using HarmonyLib;
-using Sodalite.UiNavigation;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 using Logger = BepInEx.Logging.Logger;
 
 namespace Packer.Department_of_Meat;
@@ -16,6 +13,8 @@ namespace Packer.Department_of_Meat;
 [BepInDependency("dev.summerset.sodalite", Sodalite.Info.Version)]
 public partial class Department_of_MeatPlugin : BaseUnityPlugin
 {
+    internal new static BepInEx.Logging.ManualLogSource Logger;
+
     /// <summary>
     /// Resolved from this assembly's file location, so the bundled map is found in the plugin's own
     /// folder whatever the game's working directory is.
@@ -35,7 +34,7 @@ public partial class Department_of_MeatPlugin : BaseUnityPlugin
     private void LoadAssets()
     {
         // Harmony setup
-        Harmony.CreateAndPatchAll(typeof(Department_of_MeatPlugin).Assembly, "Packer.Department_of_Meat");
+        new Harmony("Packer.Department_of_Meat").PatchAll(typeof(Department_of_MeatPlugin).Assembly);
 
         //Atlas loaders
         AtlasPlugin.RegisterScene(Path.Combine(BasePath, "departmentofmeat"));
